@@ -1,0 +1,7 @@
+namespace Encore.DataContainers
+{
+    public class DALFeature
+    {
+        public string Tag { get; set; }
+    }
+}
